@@ -163,9 +163,9 @@ namespace UctoDSWin2.Export
                     xmlString = writer.ToString();
                 }
 
-                // A bare file name has no directory part here, and Path.GetDirectoryName then
-                // gives an empty string, which Directory.Exists and CreateDirectory do not accept.
-                if(!Directory.Exists(Path.GetDirectoryName(filename)))
+                // A bare file name has no directory part, so the folder is created only when the
+                // name has one.
+                if(!string.IsNullOrEmpty(Path.GetDirectoryName(filename)) && !Directory.Exists(Path.GetDirectoryName(filename)))
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(filename));
                 }

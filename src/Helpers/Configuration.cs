@@ -1,4 +1,5 @@
 using System;
+using MimeTypes;
 using System.Configuration;
 using System.Reflection;
 using System.Text;

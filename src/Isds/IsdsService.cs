@@ -128,16 +128,16 @@ namespace UctoDSWin2.Isds
         /// <summary>
         /// Picks the host for a portal, login type and message type. Prod hosts live under
         /// mojedatovaschranka.cz and every other portal value falls to the czebox.cz test hosts.
-        /// VoDZ uses the ws2 hosts and everything else uses ws1. Cert login uses the hosts without
-        /// the "c" suffix, mobile key uses the www host for both message types, and every other
-        /// login type (password, HostCert, UserCert) uses the "c" hosts.
+        /// VoDZ uses the ws2 hosts and everything else uses ws1. Password login uses the hosts
+        /// without the "c" suffix, mobile key uses the www host for both message types, and every
+        /// other login type (Cert, HostCert, UserCert) uses the "c" hosts.
         /// </summary>
         private string BaseURI(PortalType portalType, LoginType loginType, MessageType messageType)
         {
             if (portalType == PortalType.Prod)
             {
                 // username / password
-                if (loginType == LoginType.Cert)
+                if (loginType == LoginType.Password)
                     switch (messageType)
                     {
                         case MessageType.VoDZ:
@@ -162,7 +162,7 @@ namespace UctoDSWin2.Isds
             }
             else // CZEBOX - testing portal
             {// loginType je autentifikace uživatele
-                if (loginType == LoginType.Cert)
+                if (loginType == LoginType.Password)
                     switch (messageType)
                     {
                         case MessageType.VoDZ:
