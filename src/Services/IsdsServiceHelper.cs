@@ -46,6 +46,23 @@ namespace UctoDSWin2.Services
             SendLoginRequest(auth, url);
         }
 
+        /// <summary>
+        /// Mono's client leaves the status out of the message of a refused call; this message names
+        /// it as the framework's does ("... HTTP status 401: Unauthorized."), which IsdsService reads.
+        /// </summary>
+        protected override WebResponse GetWebResponse(WebRequest request)
+        {
+            WebResponse response = base.GetWebResponse(request);
+            HttpWebResponse http = response as HttpWebResponse;
+            if (http != null && http.StatusCode != HttpStatusCode.OK && http.StatusCode != HttpStatusCode.Accepted
+                && http.StatusCode != HttpStatusCode.InternalServerError)
+            {
+                throw new WebException(string.Format("The request failed with HTTP status {0}: {1}.", (int)http.StatusCode, http.StatusDescription),
+                    null, WebExceptionStatus.ProtocolError, response);
+            }
+            return response;
+        }
+
         private HttpWebRequest CreateRequest(string url, string method)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
