@@ -57,8 +57,6 @@ namespace UctoDSWin2.Isds.V303.DbAccess {
         
         private string dbStatusMessageField;
         
-        private string dbStatusRefNumberField;
-        
         public string dbStatusCode {
             get {
                 return this.dbStatusCodeField;
@@ -74,16 +72,6 @@ namespace UctoDSWin2.Isds.V303.DbAccess {
             }
             set {
                 this.dbStatusMessageField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string dbStatusRefNumber {
-            get {
-                return this.dbStatusRefNumberField;
-            }
-            set {
-                this.dbStatusRefNumberField = value;
             }
         }
     }
