@@ -45,7 +45,7 @@ namespace UctoDSWin2.UI
                 Configuration.Filename, size, _attachmentType);
         }
 
-        public static AttachmentTypes GetAttachmentType(long sizeInMegaBytes)
+        private static AttachmentTypes GetAttachmentType(long sizeInMegaBytes)
         {
             return sizeInMegaBytes >= MAX_NORMAL_SIZE_MB ? AttachmentTypes.VODZ : AttachmentTypes.NORMAL;
         }
