@@ -20,8 +20,6 @@ namespace UctoDSWin2.Services
         public void ObtainAuthCookie(string auth, string url, PortalType portalType)
         {
             MobileKeyHelper.Canceled = false;
-            if (CookieContainer == null)
-                CookieContainer = new CookieContainer();
 
             // The first request brings the S-COOKIE, which names the login while it waits.
             SendLoginRequest(auth, url);
