@@ -32,8 +32,8 @@ namespace UctoDSWin2.Tests
                     root = Path.GetDirectoryName(root.TrimEnd('/'));
                 }
                 File.Copy(Path.Combine(root, "stubs", "sample", "UctoDS2.xml"), parameters);
+                Run("ln", "-s UctoDS2.xml UctoDSWin2.exe.config");
             }
-            Run("ln", "-s UctoDS2.xml UctoDSWin2.exe.config");
             ProcessStartInfo info = new ProcessStartInfo("mono", "UctoDSWin2.exe") { UseShellExecute = false, WorkingDirectory = Dir };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (Process app = Process.Start(info))
