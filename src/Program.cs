@@ -76,12 +76,11 @@ namespace UctoDSWin2 {
       private static void SetRebex() {
          try {
             RebexChecker rbChecker = new RebexChecker();
-            // On a failed check this returns without registering, so TlsType stays unset and
-            // IsRebexActive stays false.
+            // On a failed check the application ends after the message, without registering.
             if (!rbChecker.Check()) {
                MessageBox.Show("Chyba:\n\r" + rbChecker.Message + "\r\nAplikaci ukončíte stiskem tlačítka OK.",
                                   Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-               return;
+               Environment.Exit(1);
             }
             _creator = new HttpRequestCreator();
             // Restricts the Rebex stack to TLS 1.2 only.
@@ -97,8 +96,8 @@ namespace UctoDSWin2 {
             Configuration.UseRebex = true;
             TlsType = "REBEX";
             IsRebexActive = true;
-         } catch (Exception ex) {
-            throw ex;
+         } catch (Exception) {
+            throw;
          }
       }
 
@@ -106,8 +105,8 @@ namespace UctoDSWin2 {
          try {
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
             TlsType = "NATIVE";
-         } catch (Exception ex) {
-            throw ex;
+         } catch (Exception) {
+            throw;
          }
       }
 
@@ -117,7 +116,7 @@ namespace UctoDSWin2 {
          if (!System.IO.File.Exists(AppDomain.CurrentDomain.GetData("APP_CONFIG_FILE").ToString())) {
             MessageBox.Show("Chyba:\n\rSoubor se vstupními parametry nebyl nalezen.\n\rAplikaci ukončíte stiskem tlačítka OK.",
                                Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            return;
+            Environment.Exit(1);
          }
       }
    }

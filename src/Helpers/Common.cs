@@ -33,6 +33,7 @@ namespace UctoDSWin2.Helpers
             SHA256Managed sha = new SHA256Managed();
 
             BitConverter.ToString(sha.ComputeHash(bs)).Replace("-", string.Empty).ToLower();
+            bs.Close();
             // Sha3Digest(256) produces a 32-byte digest, sized by GetDigestSize below.
             Org.BouncyCastle.Crypto.IDigest digest = new Sha3Digest(256); // BC:SHA3-256
             byte[] buffer = new byte[4096];

@@ -460,10 +460,9 @@ namespace UctoDSWin2.Isds
             // code is a refusal.
             if (MCO.dmStatus.dmStatusCode.StartsWith("0"))
             {
+                ResultMessage.Success = true;
                 ResultMessage.Messages.Add(String.Format("{0} - Zpráva odeslána s ID:{1}", DateTime.Now, MCO.dmID));
                 ResultMessage.MessageID = MCO.dmID;
-                // Success is not set to true on this path, unlike in CreateVoDZMessage. It keeps
-                // whatever value an earlier call left.
                 ResultMessage.Sent = DateTime.Now;
 
                 // Reads setting for exporting of data mesage
@@ -790,8 +789,19 @@ namespace UctoDSWin2.Isds
                 uploadSetting.UploadedID = result.dmAttID;
                 uploadSetting.StatusCode = result.dmStatus.dmStatusCode;
                 uploadSetting.StatusMessage = result.dmStatus.dmStatusMessage;
-                // .Value throws if the server left out a hash, for example when the upload failed
-                // with a non-zero status.
+                // A refused upload carries no hashes; its status goes to the messages and the
+                // exception.
+                if (!uploadSetting.StatusCode.StartsWith("0"))
+                {
+                    string message = String.Format("{0} - Přílohu se nepodařilo nahrát.\r\n" +
+                        "Důvod:\r\n" +
+                        "Chyba: {1} - {2}",
+                    DateTime.Now, uploadSetting.StatusCode, uploadSetting.StatusMessage);
+
+                    ResultMessage.Messages.Add(message);
+                    ResultMessage.Success = false;
+                    throw new Exception(message);
+                }
                 uploadSetting.UploadedSHA256 = result.dmAttHash1.Value;
                 uploadSetting.UploadedSHA3_256 = result.dmAttHash2.Value;
             }
@@ -819,8 +829,9 @@ namespace UctoDSWin2.Isds
                 System.Net.ServicePointManager.Expect100Continue = false;
                 _voDZWebService.SoapVersion = System.Web.Services.Protocols.SoapProtocolVersion.Soap12;
                 _voDZWebService.AllowAutoRedirect = true;
-                // Each call adds another handler, so repeated calls run the completion more than
+                // The handler is removed before it is added, so repeated calls run the completion
                 // once.
+                _voDZWebService.UploadAttachmentCompleted -= new UploadAttachmentCompletedEventHandler(VoDZWebService_UploadAttachmentCompleted);
                 _voDZWebService.UploadAttachmentCompleted += new UploadAttachmentCompletedEventHandler(VoDZWebService_UploadAttachmentCompleted);
                 _voDZWebService.UploadAttachmentAsync(UADT);
             }

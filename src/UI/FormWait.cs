@@ -166,14 +166,18 @@ namespace UctoDSWin2.UI
 
                 try
                 {
-                    // This is the only cancellation check. Once the user info request starts,
-                    // sending runs to the end.
+                    // Checked again after the user info, so a Storno pressed until then sends
+                    // nothing; a request already under way runs to its end.
                     if (bw.CancellationPending)
                     {
                         return;
                     }
                     
                     isdsService.GetUserInfoFromLogin();
+                    if (bw.CancellationPending)
+                    {
+                        return;
+                    }
 
                     bw.ReportProgress(0, "Odesílám zprávu ...");
                     isdsService.CreateNormalMessage(Configuration.RecipientDSID);
@@ -294,6 +298,10 @@ namespace UctoDSWin2.UI
                     }
 
                     isdsService.GetUserInfoFromLogin();
+                    if (bw.CancellationPending)
+                    {
+                        return;
+                    }
 
                     bw.ReportProgress(0, "Nahrávám přílohu do úložiště ...");
                     // The caller reads the uploaded attachment from this property, e.g. to pass it
@@ -407,6 +415,10 @@ namespace UctoDSWin2.UI
                     }
                     
                     isdsService.GetUserInfoFromLogin();
+                    if (bw.CancellationPending)
+                    {
+                        return;
+                    }
 
                     bw.ReportProgress(0, "Odesílám zprávu ...");
                     isdsService.CreateVoDZMessage(attachment, Configuration.RecipientDSID);
@@ -479,8 +491,8 @@ namespace UctoDSWin2.UI
 
         /// <summary>
         /// The button's DialogResult is Cancel, so a click also closes the modal dialog. The worker
-        /// checks CancellationPending only once, after Connect returns, so CancelAsync does not
-        /// stop a login that is already in progress.
+        /// checks CancellationPending after Connect returns and again before it sends or uploads,
+        /// so CancelAsync does not stop a login or a request that is already in progress.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {

@@ -105,7 +105,7 @@ class Soap(Store store)
     {
         var f = Child(op, "dmFile");
         var content = Child(f, "dmEncodedContent");
-        if (f == null || content == null) return [DmStatus("1000", "Chybí soubor (dmFile/dmEncodedContent).")];
+        if (f == null || string.IsNullOrEmpty(content?.Value)) return [DmStatus("1000", "Chybí soubor nebo jeho obsah (dmFile/dmEncodedContent).")];
         var (id, h1, h2) = store.SaveAttachment(acc, Attr(f, "dmFileDescr"), Attr(f, "dmMimeType"), Convert.FromBase64String(content.Value));
         return [El("dmAttID", id), new XElement(N + "dmAttHash1", new XAttribute("AttHashAlg", "SHA-256"), h1),
             new XElement(N + "dmAttHash2", new XAttribute("AttHashAlg", "SHA3-256"), h2), DmStatus(Ok, OkText)];

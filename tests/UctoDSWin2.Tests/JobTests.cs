@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -17,11 +18,16 @@ namespace UctoDSWin2.Tests
     public class JobTests : TestBase
     {
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void StartLoadsAndDeletesTheParametersOrReportsTheirLack(bool withParameters)
+        [InlineData(true, null)]
+        [InlineData(false, null)]
+        [InlineData(true, "6.0.8001.0")]
+        public void StartLoadsAndDeletesTheParametersOrEndsAfterItsErrorBox(bool withParameters, string rebexVersion)
         {
             CopyProgram();
+            if (rebexVersion != null)
+            {
+                Compile("Rebex.Networking.dll", "[assembly: System.Reflection.AssemblyVersion(\"" + rebexVersion + "\")] namespace Rebex.Net { public enum TlsVersion { TLS12 = 1 } }");
+            }
             string parameters = Path.Combine(Dir, "UctoDS2.xml");
             string log = Path.Combine(Dir, "uctods2-app-log.txt");
             if (withParameters)
@@ -40,14 +46,15 @@ namespace UctoDSWin2.Tests
             {
                 try
                 {
-                    if (withParameters)
+                    if (withParameters && rebexVersion == null)
                     {
                         Assert.True(WaitUntil(() => !File.Exists(parameters) && Read(log).Contains("===== Spuštění aplikace UctoDSWin2.exe ====="), 60), Read(log));
                     }
                     else
                     {
+                        // OK on the box ends the program: no main window and no follow-on error.
                         Assert.True(WaitUntil(() => app.HasExited, 60, PressReturnOnTheProgramsWindows), Read(log));
-                        Assert.Contains("System.IO.IOException: Soubor  nebyl nalezen.", Read(log));
+                        Assert.DoesNotContain("Chyba v", Read(log));
                     }
                 }
                 finally
@@ -107,6 +114,7 @@ namespace UctoDSWin2.Tests
             service.Logout();
 
             Assert.Equal("https://www.czebox.cz/apps/DS/dz", operations);
+            Assert.True(service.ResultMessage.Success, string.Join("\n", service.ResultMessage.Messages));
             Assert.Equal("abc2def", Stored(service.ResultMessage.MessageID).Attribute("sender").Value);
             Assert.Contains("MK - úspěšně odhlášeno", Read(Configuration.ApplicationLogFile));
             Exception afterLogout = Record.Exception(() => service.GetUserInfoFromLogin());
@@ -128,6 +136,44 @@ namespace UctoDSWin2.Tests
                 return dialog.ErrorMessage == "Přihlášení mobilním klíčem bylo stornováno.";
             }, 10), dialog.ErrorMessage);
             Assert.Null(dialog.ResultMessage);
+        }
+
+        [Fact]
+        public void StornoDuringTheUserInfoSendsNothing()
+        {
+            int stored = StoredCount();
+            WebRequest.RegisterPrefix("https://ws1.czebox.cz/DS/DsManage", new StornoOnRequest());
+            StornoOnRequest.Armed = true;
+            FormWait dialog = new FormWait(CommunicationTypes.SEND_NORMAL);
+            StornoOnRequest.Dialog = dialog;
+            Show(dialog);
+
+            Assert.True(WaitUntil(() =>
+            {
+                Application.DoEvents();
+                return dialog.DialogResult == DialogResult.OK;
+            }, 30));
+            Assert.Equal("Akce byla stornována, zpráva se neodešle.", dialog.ErrorMessage);
+            Assert.Null(dialog.ResultMessage);
+            Assert.Equal(stored, StoredCount());
+        }
+
+        /// <summary>Presses Storno on the first request of the user info, after the worker's first cancellation check.</summary>
+        private class StornoOnRequest : IWebRequestCreate
+        {
+            public static bool Armed;
+            public static FormWait Dialog;
+
+            public WebRequest Create(Uri uri)
+            {
+                if (Armed)
+                {
+                    Armed = false;
+                    WaitUntil(() => Dialog != null && Dialog.IsHandleCreated, 10);
+                    Dialog.Invoke((Action)(() => ((Button)Dialog.CancelButton).PerformClick()));
+                }
+                return WebRequest.CreateDefault(uri);
+            }
         }
 
         [Theory]

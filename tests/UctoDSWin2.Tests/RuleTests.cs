@@ -56,17 +56,22 @@ static class Runner
         }
 
         [Theory]
-        [InlineData("Spatne-heslo", "xyz7kq9", "faktura.txt", false, "Při přihlašování k datové schránce došlo k chybě 401.")]
-        [InlineData("Heslo-123", "neni000", "faktura.txt", false, "Zprávu se nepodařilo odeslat.\r\nDůvod:\r\nChyba: 1219 - Schránka příjemce neni000 neexistuje")]
-        [InlineData("Heslo-123", "xyz7kq9", "chybi.txt", null, "chybi.txt nebyl nalezen.")]
-        public void FailedSendReportsWhyAndSendsNothing(string password, string recipient, string file, bool? success, string expected)
+        [InlineData(CommunicationTypes.SEND_NORMAL, "Spatne-heslo", "xyz7kq9", "faktura.txt", false, "Při přihlašování k datové schránce došlo k chybě 401.")]
+        [InlineData(CommunicationTypes.SEND_NORMAL, "Heslo-123", "neni000", "faktura.txt", false, "Zprávu se nepodařilo odeslat.\r\nDůvod:\r\nChyba: 1219 - Schránka příjemce neni000 neexistuje")]
+        [InlineData(CommunicationTypes.SEND_NORMAL, "Heslo-123", "xyz7kq9", "chybi.txt", null, "chybi.txt nebyl nalezen.")]
+        [InlineData(CommunicationTypes.UPLOAD_ONLY, "Heslo-123", "xyz7kq9", "prazdny.txt", false, "Přílohu se nepodařilo nahrát.\r\nDůvod:\r\nChyba: 1000 - Chybí soubor nebo jeho obsah")]
+        public void FailedSendReportsWhyAndSendsNothing(CommunicationTypes type, string password, string recipient, string file, bool? success, string expected)
         {
             Configuration.SenderDSPassword = password;
             Configuration.RecipientDSID = recipient;
             Configuration.Filename = Path.Combine(Dir, file);
+            if (type == CommunicationTypes.UPLOAD_ONLY)
+            {
+                File.WriteAllText(Configuration.Filename, "");
+            }
             int stored = StoredCount();
 
-            FormWait dialog = Show(new FormWait(CommunicationTypes.SEND_NORMAL));
+            FormWait dialog = Show(new FormWait(type));
 
             Assert.Null(dialog.ResultMessage.MessageID);
             Assert.Equal(stored, StoredCount());
@@ -87,6 +92,8 @@ static class Runner
 
             Assert.Equal(sha256 + " " + sha256 + " " + sha3 + " " + sha3,
                 string.Join(" ", Common.GetSHA256CheckSum(File1), HashService.GetSHA256CheckSum(File1), Common.GetSHA_3_256CheckSum(File1), HashService.GetSHA3_256CheckSum(File1)));
+            // No digest leaves the file open.
+            File.Open(File1, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
 
         [Theory]
