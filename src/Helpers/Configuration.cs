@@ -90,18 +90,18 @@ namespace UctoDSWin2.Helpers
                 // FormatException.
                 IsProductionEnvironment = Convert.ToBoolean(Convert.ToInt16(ConfigurationManager.AppSettings["DSType"]));
 
-                bool out_bool = false;
+                bool parsedValue = false;
                 // Only "true" or "false" (any case) change the flag; other values leave the
                 // previous or default value untouched.
-                if (bool.TryParse(ConfigurationManager.AppSettings["UseRebexOnly"], out out_bool))
+                if (bool.TryParse(ConfigurationManager.AppSettings["UseRebexOnly"], out parsedValue))
                 {
                     UseRebexOnly = Convert.ToBoolean(ConfigurationManager.AppSettings["UseRebexOnly"]);
                 }
-                if (bool.TryParse(ConfigurationManager.AppSettings["AcceptAllCertificates"], out out_bool))
+                if (bool.TryParse(ConfigurationManager.AppSettings["AcceptAllCertificates"], out parsedValue))
                 {
                     AcceptAllCertificates = Convert.ToBoolean(ConfigurationManager.AppSettings["AcceptAllCertificates"]);
                 }
-                if (bool.TryParse(ConfigurationManager.AppSettings["UseRebexVerboseLog"], out out_bool))
+                if (bool.TryParse(ConfigurationManager.AppSettings["UseRebexVerboseLog"], out parsedValue))
                 {
                     UseRebexVerboseLog = Convert.ToBoolean(ConfigurationManager.AppSettings["UseRebexVerboseLog"]);
                 }
@@ -141,7 +141,7 @@ namespace UctoDSWin2.Helpers
                 // Loads UctoDS2.xml from the executable's folder as UTF-8; a missing file raises
                 // IOException and stops Initialize.
                 ConfigurationFileContent =
-                    FileServicesHelper.GetTextFileContent(string.Format("{0}\\{1}", FileServicesHelper.GetExecutingDirectoryName(), "UctoDS2.xml"), Encoding.UTF8);
+                    FileServicesHelper.GetTextFileContent(string.Format("{0}\\{1}", FileServicesHelper.GetExecutingDirectoryName(), Program.DEFAULT_APP_CONFIG_FILE), Encoding.UTF8);
             }
             catch (Exception ex)
             { throw ex; }

@@ -82,25 +82,25 @@ namespace UctoDSWin2.Helpers
         /// </summary>
         private string CheckFor45PlusVersion(int releaseKey)
         {
-            if (releaseKey >= 528040)
+            if (releaseKey >= (int)Versions.DotNet48)
                 return "4.8 or later";
-            if (releaseKey >= 461808)
+            if (releaseKey >= (int)Versions.DotNet472)
                 return "4.7.2";
-            if (releaseKey >= 461308)
+            if (releaseKey >= (int)Versions.DotNet471)
                 return "4.7.1";
-            if (releaseKey >= 460798)
+            if (releaseKey >= (int)Versions.DotNet47)
                 return "4.7";
-            if (releaseKey >= 394802)
+            if (releaseKey >= (int)Versions.DotNet462)
                 return "4.6.2";
-            if (releaseKey >= 394254)
+            if (releaseKey >= (int)Versions.DotNet461)
                 return "4.6.1";
-            if (releaseKey >= 393295)
+            if (releaseKey >= (int)Versions.DotNet46)
                 return "4.6";
-            if (releaseKey >= 379893)
+            if (releaseKey >= (int)Versions.DotNet452)
                 return "4.5.2";
-            if (releaseKey >= 378675)
+            if (releaseKey >= (int)Versions.DotNet451)
                 return "4.5.1";
-            if (releaseKey >= 378389)
+            if (releaseKey >= (int)Versions.DotNet45)
                 return "4.5";
             // This code should never execute. A non-null release key should mean
             // that 4.5 or later is installed.
@@ -112,25 +112,25 @@ namespace UctoDSWin2.Helpers
         /// </summary>
         public string GetDotNetVersion(int releaseKey) // Checking the version using >= will enable forward compatibility.
         {
-            if (releaseKey >= 528040)
+            if (releaseKey >= (int)Versions.DotNet48)
                 return GetEnumDisplayName(Versions.DotNet48);
-            if (releaseKey >= 461808)
+            if (releaseKey >= (int)Versions.DotNet472)
                 return GetEnumDisplayName(Versions.DotNet472);
-            if (releaseKey >= 461308)
+            if (releaseKey >= (int)Versions.DotNet471)
                 return GetEnumDisplayName(Versions.DotNet471);
-            if (releaseKey >= 460798)
+            if (releaseKey >= (int)Versions.DotNet47)
                 return GetEnumDisplayName(Versions.DotNet47);
-            if (releaseKey >= 394802)
+            if (releaseKey >= (int)Versions.DotNet462)
                 return GetEnumDisplayName(Versions.DotNet462);
-            if (releaseKey >= 394254)
+            if (releaseKey >= (int)Versions.DotNet461)
                 return GetEnumDisplayName(Versions.DotNet461);
-            if (releaseKey >= 393295)
+            if (releaseKey >= (int)Versions.DotNet46)
                 return GetEnumDisplayName(Versions.DotNet46);
-            if (releaseKey >= 379893)
+            if (releaseKey >= (int)Versions.DotNet452)
                 return GetEnumDisplayName(Versions.DotNet452);
-            if (releaseKey >= 378675)
+            if (releaseKey >= (int)Versions.DotNet451)
                 return GetEnumDisplayName(Versions.DotNet451);
-            if (releaseKey >= 378389)
+            if (releaseKey >= (int)Versions.DotNet45)
                 return GetEnumDisplayName(Versions.DotNet45);
             // This code should never execute. A non-null release key should mean
             // that 4.5 or later is installed.

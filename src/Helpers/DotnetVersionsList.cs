@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UctoDSWin2.Enums;
 
 namespace UctoDSWin2.Helpers
 {
@@ -10,16 +11,16 @@ namespace UctoDSWin2.Helpers
     {
         public DotnetVersionsList()
         {
-            Add(378389, ".NET Framework 4.5");
-            Add(378675, ".NET Framework 4.5.1");
-            Add(379893, ".NET Framework 4.5.2");
-            Add(393295, ".NET Framework 4.6");
-            Add(394254, ".NET Framework 4.6.1");
-            Add(394802, ".NET Framework 4.6.2");
-            Add(460798, ".NET Framework 4.7");
-            Add(461308, ".NET Framework 4.7.1");
-            Add(461808, ".NET Framework 4.7.2");
-            Add(528040, ".NET Framework 4.8");
+            Add((int)Versions.DotNet45, ".NET Framework 4.5");
+            Add((int)Versions.DotNet451, ".NET Framework 4.5.1");
+            Add((int)Versions.DotNet452, ".NET Framework 4.5.2");
+            Add((int)Versions.DotNet46, ".NET Framework 4.6");
+            Add((int)Versions.DotNet461, ".NET Framework 4.6.1");
+            Add((int)Versions.DotNet462, ".NET Framework 4.6.2");
+            Add((int)Versions.DotNet47, ".NET Framework 4.7");
+            Add((int)Versions.DotNet471, ".NET Framework 4.7.1");
+            Add((int)Versions.DotNet472, ".NET Framework 4.7.2");
+            Add((int)Versions.DotNet48, ".NET Framework 4.8");
         }
     }
 }

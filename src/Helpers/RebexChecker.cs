@@ -31,7 +31,7 @@ namespace UctoDSWin2.Helpers
 
         public bool Check()
         {
-            bool out_value = true;
+            bool result = true;
 
             foreach (RequiredLibrary library in _requiredLibrariesList)
             {
@@ -42,12 +42,11 @@ namespace UctoDSWin2.Helpers
                     // LoadFrom loads each library into the process, so it stays loaded for the
                     // rest of the run.
                     _assembly = Assembly.LoadFrom(string.Format("{0}\\{1}", Application.StartupPath, library.LibName));
-                    Version myVersion = _assembly.GetName().Version;
-                    library.CurrenVersion = myVersion.ToString();
+                    library.CurrentVersion = _assembly.GetName().Version.ToString();
 
                     // Exact string comparison, so a newer build such as 6.0.8001.0 also counts as
                     // wrong.
-                    if (library.CurrenVersion != library.RequiredVersion)
+                    if (library.CurrentVersion != library.RequiredVersion)
                     {
                         _missingLibrariesList.Add(library);
                     }
@@ -68,10 +67,10 @@ namespace UctoDSWin2.Helpers
                     Message += $"{library.LibName} ({library.RequiredVersion})\r\n";
                 }
 
-                out_value = false;
+                result = false;
             }
 
-            return out_value;
+            return result;
         }
 
         private bool LibraryExists(string filename)
@@ -81,7 +80,7 @@ namespace UctoDSWin2.Helpers
     }
     public class RequiredLibrary
     {
-        public string CurrenVersion { get; set; }
+        public string CurrentVersion { get; set; }
         public string RequiredVersion { get; set; }
         public string LibName { get; set; }
     }
