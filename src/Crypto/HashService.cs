@@ -15,10 +15,10 @@ namespace UctoDSWin2.Crypto
         {
             // Opened read-only; a missing or locked file throws to the caller. The 32768-byte
             // buffer batches small reads.
-            using (BufferedStream Buffer = new BufferedStream(File.OpenRead(filename), 32768))
+            using (BufferedStream buffer = new BufferedStream(File.OpenRead(filename), 32768))
             {
-                SHA256Managed checkSumValue = new SHA256Managed();
-                byte[] checkSum = checkSumValue.ComputeHash(Buffer);
+                SHA256Managed sha256 = new SHA256Managed();
+                byte[] checkSum = sha256.ComputeHash(buffer);
                 // Hex without dashes, lower case: 32 bytes give 64 characters, e.g. bytes AB 0F
                 // become "ab0f".
                 return BitConverter.ToString(checkSum).Replace("-", String.Empty).ToLower();
@@ -31,13 +31,13 @@ namespace UctoDSWin2.Crypto
         public static string GetSHA3_256CheckSum(string filename)
         {
             // Instance of the winner in SHA-3 Cryptographic Hash Algorithm Competition hashing algorithm Keccak
-            IDigest ISHA256Value = new Sha3Digest(256);
+            IDigest sha3Digest = new Sha3Digest(256);
 
             // Hlavní buffer ukládá rozdělená data ze souboru
             byte[] bufferForData = new byte[4096];
 
             // Buffer pro uložení výsledků hashování
-            byte[] hashResult = new byte[ISHA256Value.GetDigestSize()];
+            byte[] hashResult = new byte[sha3Digest.GetDigestSize()];
 
             // Otevřeme soubor pro čtení
             using (Stream source = File.OpenRead(filename))
@@ -48,7 +48,7 @@ namespace UctoDSWin2.Crypto
                 // chunk is never hashed. An empty file skips the loop.
                 while ((bytesRead = source.Read(bufferForData, 0, bufferForData.Length)) > 0)
                 {
-                    ISHA256Value.BlockUpdate(
+                    sha3Digest.BlockUpdate(
                         bufferForData,
                         0,
                         bytesRead);
@@ -56,7 +56,7 @@ namespace UctoDSWin2.Crypto
             }
 
             // Ukonči hashování a zapiš výsledek do bufferu
-            ISHA256Value.DoFinal(hashResult, 0);
+            sha3Digest.DoFinal(hashResult, 0);
 
             // Vymaž hash daje v bufferu
             Array.Clear(bufferForData, 0, bufferForData.Length);

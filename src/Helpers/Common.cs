@@ -23,17 +23,11 @@ namespace UctoDSWin2.Helpers
             }
         }
         /// <summary>
-        /// Despite the prefix, the returned value is the SHA3-256 digest from BouncyCastle, also 64
-        /// lowercase hex characters.
+        /// Returns the SHA3-256 digest from BouncyCastle, also 64 lowercase hex characters.
         /// </summary>
-        public static string GetSHA_3_256CheckSum(string filename)
+        public static string GetSHA3_256CheckSum(string filename)
         {
             FileServicesHelper.CheckFileExists(filename);
-            BufferedStream bs = new BufferedStream(new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), 32768);
-            SHA256Managed sha = new SHA256Managed();
-
-            BitConverter.ToString(sha.ComputeHash(bs)).Replace("-", string.Empty).ToLower();
-            bs.Close();
             // Sha3Digest(256) produces a 32-byte digest, sized by GetDigestSize below.
             Org.BouncyCastle.Crypto.IDigest digest = new Sha3Digest(256); // BC:SHA3-256
             byte[] buffer = new byte[4096];
@@ -42,12 +36,10 @@ namespace UctoDSWin2.Helpers
             using (Stream source = File.OpenRead(filename))
             {
                 int bytesRead;
-                long totalBytesRead = 0;
                 // Reads in 4096-byte blocks, so the whole file is never held in memory at once.
                 while ((bytesRead = source.Read(buffer, 0, buffer.Length)) > 0)
                 {
                     digest.BlockUpdate(buffer, 0, bytesRead);
-                    totalBytesRead += bytesRead;
                 }
             }
 

@@ -774,7 +774,7 @@ namespace UctoDSWin2.Isds
             // Local hashes are computed so they can be compared with the ones the server returns.
             // This method does not compare them.
             uploadSetting.ComputedSHA256 = Common.GetSHA256CheckSum(filename);
-            uploadSetting.ComputedSHA3_256 = Common.GetSHA_3_256CheckSum(filename);
+            uploadSetting.ComputedSHA3_256 = Common.GetSHA3_256CheckSum(filename);
 
             UploadAttachmentResponse result = new UploadAttachmentResponse();
             try

@@ -91,7 +91,7 @@ static class Runner
             File.WriteAllText(File1, new System.Text.StringBuilder().Insert(0, text, count).ToString());
 
             Assert.Equal(sha256 + " " + sha256 + " " + sha3 + " " + sha3,
-                string.Join(" ", Common.GetSHA256CheckSum(File1), HashService.GetSHA256CheckSum(File1), Common.GetSHA_3_256CheckSum(File1), HashService.GetSHA3_256CheckSum(File1)));
+                string.Join(" ", Common.GetSHA256CheckSum(File1), HashService.GetSHA256CheckSum(File1), Common.GetSHA3_256CheckSum(File1), HashService.GetSHA3_256CheckSum(File1)));
             // No digest leaves the file open.
             File.Open(File1, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
