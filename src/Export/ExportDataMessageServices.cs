@@ -53,15 +53,15 @@ namespace UctoDSWin2.Export
             {
                 // A bare file name has no directory part, so the check below falls back to the
                 // executable's folder.
-                string outputFilename = Path.GetDirectoryName(filename);
-                if (string.IsNullOrEmpty(outputFilename))
+                string outputDirectory = Path.GetDirectoryName(filename);
+                if (string.IsNullOrEmpty(outputDirectory))
                 {
-                    outputFilename = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
+                    outputDirectory = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
                 }
 
-                if (!Directory.Exists(outputFilename))
+                if (!Directory.Exists(outputDirectory))
                 {
-                    Directory.CreateDirectory(outputFilename);
+                    Directory.CreateDirectory(outputDirectory);
                 }
                 // Opened in append mode, so each delivery adds one line and earlier results are
                 // kept.
@@ -119,7 +119,6 @@ namespace UctoDSWin2.Export
             // off the root element.
             ns.Add("", ""); // XmlSerializerNamespaces can been added to keep other XML tags to be empty in case of XmlSerializer
             xmlSerializer = new XmlSerializer(typeof(ExportDataMessage));
-            ExportDataMessage o = dataMessage;
             string xmlString = "";
             System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
             settings.Encoding = GetExportEncoding(Configuration.OutputEncoding);
@@ -138,8 +137,7 @@ namespace UctoDSWin2.Export
                 // These StringWriter subclasses only change the Encoding they report, which
                 // XmlWriter copies into the declaration; the text itself stays a .NET string until
                 // it is written below.
-                string conf = Configuration.OutputEncoding;
-                switch (conf)
+                switch (Configuration.OutputEncoding)
                 {
                     case "0":
                         writer = new Latin2StringWriter();
@@ -157,7 +155,7 @@ namespace UctoDSWin2.Export
 
                 using (System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(writer, settings))
                 {
-                    xmlSerializer.Serialize(w, o, ns);
+                    xmlSerializer.Serialize(w, dataMessage, ns);
                     // Read inside the using block, so whatever is still buffered in the XmlWriter
                     // may be missing from the string at this point.
                     xmlString = writer.ToString();
