@@ -114,7 +114,7 @@ namespace UctoDSWin2.Isds
 
         #endregion
 
-        #region Log u pod Initialize
+        #region Initialize Log
         private void InitializeLogService()
         {
             _log = new OperationLog();
@@ -189,11 +189,11 @@ namespace UctoDSWin2.Isds
         /// <summary>
         /// Returns suffix for URL of ISDS Services by login type
         /// </summary>
-        /// <param name="LT"></param>
+        /// <param name="loginType"></param>
         /// <returns></returns>
-        private string LoginSuffix(LoginType LT)
+        private string LoginSuffix(LoginType loginType)
         {
-            switch (LT)
+            switch (loginType)
             {
                 case LoginType.Cert:
                     //Prihlaseni pomoci prihlasovaciho certifikatu                    
@@ -215,11 +215,11 @@ namespace UctoDSWin2.Isds
         /// <summary>
         /// Returns ISDS Service suffix for URL
         /// </summary>
-        /// <param name="ST"></param>
+        /// <param name="serviceType"></param>
         /// <returns></returns>
-        private string ServiceSuffix(ISDSServiceType ST)
+        private string ServiceSuffix(ISDSServiceType serviceType)
         {
-            switch (ST)
+            switch (serviceType)
             {
                 case ISDSServiceType.DmInfo:
                     return "dx";
@@ -466,7 +466,7 @@ namespace UctoDSWin2.Isds
                 ResultMessage.Sent = DateTime.Now;
 
                 // Reads setting for exporting of data mesage
-                tDbOwnerInfo owner = GetOwnerInfoFromLogin2();
+                tDbOwnerInfo owner = GetOwnerInfoFromLogin();
                 // Row for csv format file about sended message
                 string senderDS = (owner == null) ? String.Empty : owner.dbID;
                 ExportDataMessage exportDataMessage = new ExportDataMessage
@@ -579,7 +579,7 @@ namespace UctoDSWin2.Isds
                 ResultMessage.Sent = DateTime.Now;
 
                 // Reads setting for exporting of data mesage
-                tDbOwnerInfo owner = GetOwnerInfoFromLogin2();
+                tDbOwnerInfo owner = GetOwnerInfoFromLogin();
                 // Row for csv format file about sended message
                 string senderDS = (owner == null) ? String.Empty : owner.dbID;
                 ExportDataMessage exportDataMessage = new ExportDataMessage
@@ -637,7 +637,7 @@ namespace UctoDSWin2.Isds
         /// <summary>
         /// Retrieves own data on logged user
         /// </summary>
-        public tDbOwnerInfo GetOwnerInfoFromLogin2()
+        public tDbOwnerInfo GetOwnerInfoFromLogin()
         {
             this.VerifyConnect();
 
@@ -684,18 +684,18 @@ namespace UctoDSWin2.Isds
 
             // Create instance of class defining input from calling to service
             tDummyInput DI = new tDummyInput();
-            tGetUserInfoOutput UI = new tGetUserInfoOutput();
+            tGetUserInfoOutput userInfo = new tGetUserInfoOutput();
 
             DI.dbDummy = "";
 
             // Used tDbUserInfo of GetUserInfoOutput because it contained contact to pnFirstName and pnLastName
-            tGetPasswInfoOutput GetPasswInfoResult = new tGetPasswInfoOutput();
+            tGetPasswInfoOutput passwordInfo = new tGetPasswInfoOutput();
 
             try
             {
                 // Retrieve expiration date of password
-                GetPasswInfoResult = _accessWebService.GetPasswordInfo(DI);
-                UI = _accessWebService.GetUserInfoFromLogin(DI);
+                passwordInfo = _accessWebService.GetPasswordInfo(DI);
+                userInfo = _accessWebService.GetUserInfoFromLogin(DI);
             }
             catch (Exception e)
             {
@@ -728,23 +728,23 @@ namespace UctoDSWin2.Isds
             }
 
             ResultMessage.Messages.Add(String.Format("{0} - Výpis informací o uživateli", DateTime.Now));
-            ResultMessage.Messages.Add(String.Format("{0} - Status:{1}", DateTime.Now, UI.dbStatus.dbStatusCode));
-            ResultMessage.StatusCodeUserInfo = UI.dbStatus.dbStatusCode;
-            if (UI.dbStatus.dbStatusCode.StartsWith("0"))
+            ResultMessage.Messages.Add(String.Format("{0} - Status:{1}", DateTime.Now, userInfo.dbStatus.dbStatusCode));
+            ResultMessage.StatusCodeUserInfo = userInfo.dbStatus.dbStatusCode;
+            if (userInfo.dbStatus.dbStatusCode.StartsWith("0"))
             {
                 ResultMessage.Success = true;
 
-                tDbUserInfo info = UI.dbUserInfo;
+                tDbUserInfo info = userInfo.dbUserInfo;
                 ResultMessage.Messages.Add(String.Format("Přihlášený uživatel: {0} {1}", info.pnLastName, info.pnFirstName));
 
                 // A null expiry date means the password never expires.
-                if (GetPasswInfoResult.pswExpDate != null)
+                if (passwordInfo.pswExpDate != null)
                 {
                     // The number of whole days from today's midnight to the expiry time. For
                     // example, an expiry on the 10th at 12:00, checked on the 8th, gives 2.
-                    double days = (GetPasswInfoResult.pswExpDate.Value - DateTime.Today).Days;
+                    int days = (passwordInfo.pswExpDate.Value - DateTime.Today).Days;
                     ResultMessage.Messages.Add(string.Format("Platnost hesla do: {0:dd.MM.yyyy} ({1} dní)\r\n",
-                        GetPasswInfoResult.pswExpDate, days.ToString()));
+                        passwordInfo.pswExpDate, days));
                 }
                 else
                 {
@@ -761,20 +761,20 @@ namespace UctoDSWin2.Isds
         {
             this.VerifyConnect();
 
-            var uploadSetting = new VoDZAttachment();
+            var attachment = new VoDZAttachment();
 
-            UploadAttachment UADT = new UploadAttachment();
+            UploadAttachment uploadRequest = new UploadAttachment();
             UploadAttachmentDmFile DF = new UploadAttachmentDmFile();
             DF.dmFileDescr = FileServicesHelper.GetFileNameWithoutPath(filename);
             // The whole file is read into memory and sent inline in the SOAP body.
             DF.dmEncodedContent = File.ReadAllBytes(filename);
             DF.dmMimeType = Configuration.MimeType;
-            UADT.dmFile = DF;
+            uploadRequest.dmFile = DF;
 
             // Local hashes are computed so they can be compared with the ones the server returns.
             // This method does not compare them.
-            uploadSetting.ComputedSHA256 = Common.GetSHA256CheckSum(filename);
-            uploadSetting.ComputedSHA3_256 = Common.GetSHA3_256CheckSum(filename);
+            attachment.ComputedSHA256 = Common.GetSHA256CheckSum(filename);
+            attachment.ComputedSHA3_256 = Common.GetSHA3_256CheckSum(filename);
 
             UploadAttachmentResponse result = new UploadAttachmentResponse();
             try
@@ -784,46 +784,43 @@ namespace UctoDSWin2.Isds
                 System.Net.ServicePointManager.Expect100Continue = false;
                 _voDZWebService.SoapVersion = System.Web.Services.Protocols.SoapProtocolVersion.Soap12;
                 _voDZWebService.AllowAutoRedirect = true;
-                string url = _voDZWebService.Url;
-                result = _voDZWebService.UploadAttachment(UADT);
-                uploadSetting.UploadedID = result.dmAttID;
-                uploadSetting.StatusCode = result.dmStatus.dmStatusCode;
-                uploadSetting.StatusMessage = result.dmStatus.dmStatusMessage;
+                result = _voDZWebService.UploadAttachment(uploadRequest);
+                attachment.UploadedID = result.dmAttID;
+                attachment.StatusCode = result.dmStatus.dmStatusCode;
+                attachment.StatusMessage = result.dmStatus.dmStatusMessage;
                 // A refused upload carries no hashes; its status goes to the messages and the
                 // exception.
-                if (!uploadSetting.StatusCode.StartsWith("0"))
+                if (!attachment.StatusCode.StartsWith("0"))
                 {
                     string message = String.Format("{0} - Přílohu se nepodařilo nahrát.\r\n" +
                         "Důvod:\r\n" +
                         "Chyba: {1} - {2}",
-                    DateTime.Now, uploadSetting.StatusCode, uploadSetting.StatusMessage);
+                    DateTime.Now, attachment.StatusCode, attachment.StatusMessage);
 
                     ResultMessage.Messages.Add(message);
                     ResultMessage.Success = false;
                     throw new Exception(message);
                 }
-                uploadSetting.UploadedSHA256 = result.dmAttHash1.Value;
-                uploadSetting.UploadedSHA3_256 = result.dmAttHash2.Value;
+                attachment.UploadedSHA256 = result.dmAttHash1.Value;
+                attachment.UploadedSHA3_256 = result.dmAttHash2.Value;
             }
             catch (Exception e)
             {
                 throw e;
             }
 
-            return uploadSetting;
+            return attachment;
         }
 
         public void UploadAttachmentAsync(string filename)
         {
-            UploadAttachment UADT = new UploadAttachment();
+            UploadAttachment uploadRequest = new UploadAttachment();
             UploadAttachmentDmFile DF = new UploadAttachmentDmFile();
             DF.dmFileDescr = "";
             DF.dmEncodedContent = File.ReadAllBytes(filename);
             DF.dmMimeType = "application/zip";
-            UADT.dmFile = DF;
+            uploadRequest.dmFile = DF;
 
-            UploadAttachmentResponse resultUploadAttachment = new UploadAttachmentResponse();
-            UctoDSWin2.Isds.V303.DmVoDz.tStatus resultStatus = new UctoDSWin2.Isds.V303.DmVoDz.tStatus();
             try
             {
                 System.Net.ServicePointManager.Expect100Continue = false;
@@ -833,7 +830,7 @@ namespace UctoDSWin2.Isds
                 // once.
                 _voDZWebService.UploadAttachmentCompleted -= new UploadAttachmentCompletedEventHandler(VoDZWebService_UploadAttachmentCompleted);
                 _voDZWebService.UploadAttachmentCompleted += new UploadAttachmentCompletedEventHandler(VoDZWebService_UploadAttachmentCompleted);
-                _voDZWebService.UploadAttachmentAsync(UADT);
+                _voDZWebService.UploadAttachmentAsync(uploadRequest);
             }
             catch (Exception e)
             {
@@ -843,7 +840,6 @@ namespace UctoDSWin2.Isds
 
         private void VoDZWebService_UploadAttachmentCompleted(object sender, UploadAttachmentCompletedEventArgs e)
         {
-            object result = e.UserState;
         }
 
         #endregion
@@ -869,10 +865,8 @@ namespace UctoDSWin2.Isds
             try
             {
                 // Binary object containing binary content of file
-                byte[] _file;
-                _file = File.ReadAllBytes(Configuration.Filename);
                 // Puts binary object into service
-                DF.Item = _file;
+                DF.Item = File.ReadAllBytes(Configuration.Filename);
 
             }
             catch (Exception ex)
@@ -958,11 +952,11 @@ namespace UctoDSWin2.Isds
         /// <summary>
         /// Verifies existence of auth cookie in collection of cookies
         /// </summary>
-        /// <param name="CContainer"></param>
+        /// <param name="cookieContainer"></param>
         /// <returns></returns>
-        public bool ContainAuthCookie(CookieContainer CContainer)
+        public bool ContainAuthCookie(CookieContainer cookieContainer)
         {
-            // Reads the shared _cookieCont; the CContainer parameter is not used. Cookies are
+            // Reads the shared _cookieCont; the cookieContainer parameter is not used. Cookies are
             // matched against MobileKeyHelper.DestURI, so DestURI must already be a valid absolute
             // URI, or the Uri constructor throws.
             foreach (System.Net.Cookie c in _cookieCont.GetCookies(new Uri(MobileKeyHelper.DestURI)))
