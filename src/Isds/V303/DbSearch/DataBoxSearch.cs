@@ -636,9 +636,7 @@ namespace UctoDSWin2.Isds.V303.DbSearch {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
-#pragma warning disable CS8981
     public class tFindDBInput {
-#pragma warning restore CS8981
         
         private tDbOwnerInfo dbOwnerInfoField;
 
