@@ -214,7 +214,7 @@ namespace UctoDSWin2.UI
         /// <summary>
         /// Logs in, then uploads Configuration.Filename and keeps the returned attachment.
         /// </summary>
-        private void UploadVodzAttachment()
+        private void UploadVoDZAttachment()
         {
             try
             {
@@ -453,7 +453,7 @@ namespace UctoDSWin2.UI
                 switch (this._communicationType)
                 {
                     case CommunicationTypes.UPLOAD_ONLY:
-                        UploadVodzAttachment();
+                        UploadVoDZAttachment();
                         break;
                     case CommunicationTypes.SEND_VODZ:
                         ProcessSendVoDZMessage(this.VoDZAttachment);
